@@ -359,6 +359,49 @@ namespace Qualerel
       }
     }
 
+    /// <summary>
+    /// True when obj is a command of the same case with equal fields. The appearance field is
+    /// compared with comp, or with its own Equals when comp is null, as GetHashCode(comp) hashes it.
+    /// </summary>
+    public bool Equals(object obj, System.Collections.IEqualityComparer comp) {
+      WindowGroupCommand _obj2 = obj as WindowGroupCommand;
+      if ((_obj2 == null) || (this.Tag != _obj2.Tag))
+      {
+        return false;
+      }
+      switch (this.Tag) {
+        case WindowGroupCommand.Tags.WgAddWindow:
+          return ((WindowGroupCommand.WgAddWindow)this).item == ((WindowGroupCommand.WgAddWindow)_obj2).item;
+        case WindowGroupCommand.Tags.WgRemoveWindow:
+          return ((WindowGroupCommand.WgRemoveWindow)this).item == ((WindowGroupCommand.WgRemoveWindow)_obj2).item;
+        case WindowGroupCommand.Tags.WgSwitchWindow:
+          WindowGroupCommand.WgSwitchWindow switchWindow = (WindowGroupCommand.WgSwitchWindow)this;
+          WindowGroupCommand.WgSwitchWindow otherSwitchWindow = (WindowGroupCommand.WgSwitchWindow)_obj2;
+          return switchWindow.item1 == otherSwitchWindow.item1 && switchWindow.item2 == otherSwitchWindow.item2;
+        case WindowGroupCommand.Tags.WgUpdateAppearance:
+          Qualerel.TabAppearanceInfo appearance = ((WindowGroupCommand.WgUpdateAppearance)this).item;
+          Qualerel.TabAppearanceInfo otherAppearance = ((WindowGroupCommand.WgUpdateAppearance)_obj2).item;
+          // Two null appearances are equal; one null and one not are not.
+          if ((appearance == null) || (otherAppearance == null))
+          {
+            return (appearance == null) && (otherAppearance == null);
+          }
+          return comp != null ? comp.Equals(appearance, otherAppearance) : appearance.Equals(otherAppearance);
+        default:
+          // WgInitialize and WgDestroy carry nothing, so the tag alone decides.
+          return true;
+      }
+    }
+
+    /// <summary>
+    /// Routes through the F# generic equality comparer, as GetHashCode() does, so equal commands
+    /// hash alike.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCode()]
+    public bool Equals(WindowGroupCommand obj) {
+      return this.Equals(obj, Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
+    }
+
     /// <summary>Proxy class for better debugging experience</summary>
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     internal class WgAddWindowDebugTypeProxy {
