@@ -57,6 +57,8 @@ namespace Qualerel.Tests
       Assert.False(WindowGroupCommand.NewWgAddWindow(handle).Equals(WindowGroupCommand.NewWgAddWindow(new IntPtr(43))));
       Assert.False(WindowGroupCommand.NewWgAddWindow(handle).Equals(WindowGroupCommand.NewWgRemoveWindow(handle)));
       Assert.False(WindowGroupCommand.NewWgSwitchWindow(true, false).Equals(WindowGroupCommand.NewWgSwitchWindow(false, true)));
+      Assert.False(WindowGroupCommand.NewWgSwitchWindow(true, false).Equals(WindowGroupCommand.NewWgSwitchWindow(false, false)));
+      Assert.False(WindowGroupCommand.NewWgSwitchWindow(true, false).Equals(WindowGroupCommand.NewWgSwitchWindow(true, true)));
       Assert.False(WindowGroupCommand.NewWgUpdateAppearance(Appearance(24)).Equals(WindowGroupCommand.NewWgUpdateAppearance(Appearance(30))));
       Assert.False(WindowGroupCommand.NewWgUpdateAppearance(Appearance(24)).Equals(WindowGroupCommand.NewWgUpdateAppearance(null)));
       Assert.False(WindowGroupCommand.NewWgUpdateAppearance(null).Equals(WindowGroupCommand.NewWgUpdateAppearance(Appearance(24))));
