@@ -30,9 +30,9 @@ namespace Qualerel
     /// return the same object, and reference comparison on them holds.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    internal static readonly WindowGroupCommand _unique_WgInitialize = new WindowGroupCommand(0);
+    internal static readonly WindowGroupCommand _unique_WgInitialize = new WindowGroupCommand(WindowGroupCommand.Tags.WgInitialize);
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    internal static readonly WindowGroupCommand _unique_WgDestroy = new WindowGroupCommand(5);
+    internal static readonly WindowGroupCommand _unique_WgDestroy = new WindowGroupCommand(WindowGroupCommand.Tags.WgDestroy);
 
     /// <summary>
     /// These numbers are part of the serialized form and feed into every hash. Renumbering changes
@@ -58,11 +58,11 @@ namespace Qualerel
     public class WgAddWindow : WindowGroupCommand {
 
       /// <summary>
-      /// Tag 1 must stay equal to Tags.WgAddWindow. The type checks and the hash cast rely on the
-      /// two agreeing.
+      /// Passes Tags.WgAddWindow as the tag. The type checks and the hash cast rely on the tag
+      /// matching the case.
       /// </summary>
       [System.Diagnostics.DebuggerNonUserCode()]
-      internal WgAddWindow(System.IntPtr item) : base(1) {
+      internal WgAddWindow(System.IntPtr item) : base(WindowGroupCommand.Tags.WgAddWindow) {
         this.item = item;
       }
 
@@ -103,7 +103,7 @@ namespace Qualerel
     public class WgRemoveWindow : WindowGroupCommand {
 
       [System.Diagnostics.DebuggerNonUserCode()]
-      internal WgRemoveWindow(System.IntPtr item) : base(2) {
+      internal WgRemoveWindow(System.IntPtr item) : base(WindowGroupCommand.Tags.WgRemoveWindow) {
         this.item = item;
       }
 
@@ -144,7 +144,7 @@ namespace Qualerel
       /// 3.
       /// </summary>
       [System.Diagnostics.DebuggerNonUserCode()]
-      internal WgSwitchWindow(bool item1, bool item2) : base(3) {
+      internal WgSwitchWindow(bool item1, bool item2) : base(WindowGroupCommand.Tags.WgSwitchWindow) {
         this.item1 = item1;
         this.item2 = item2;
       }
@@ -199,7 +199,7 @@ namespace Qualerel
       /// A null appearance is accepted here. The hash treats it as 0 rather than throwing.
       /// </summary>
       [System.Diagnostics.DebuggerNonUserCode()]
-      internal WgUpdateAppearance(Qualerel.TabAppearanceInfo item) : base(4) {
+      internal WgUpdateAppearance(Qualerel.TabAppearanceInfo item) : base(WindowGroupCommand.Tags.WgUpdateAppearance) {
         this.item = item;
       }
 
