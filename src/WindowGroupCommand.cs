@@ -295,39 +295,31 @@ namespace Qualerel
     /// unchecked context, large values wrap instead of throwing.
     /// </summary>
     public int GetHashCode(System.Collections.IEqualityComparer comp) {
-      WindowGroupCommand _unboxPrimitiveProbe = (this as object) as WindowGroupCommand;
-      if ((_unboxPrimitiveProbe != null))
-      {
-        // Seeding with the tag keeps cases apart when their fields hash alike. WgAddWindow and
-        // WgRemoveWindow with the same handle start from 1 and 2, so they get different hashes.
-        int hash = this.Tag;
-        // WgInitialize and WgDestroy match no case here and keep the bare tag as their hash.
-        switch (this.Tag) {
-          case WindowGroupCommand.Tags.WgAddWindow:
-            hash = hash * 31 + ((WindowGroupCommand.WgAddWindow)this).item.GetHashCode();
-            break;
-          case WindowGroupCommand.Tags.WgRemoveWindow:
-            hash = hash * 31 + ((WindowGroupCommand.WgRemoveWindow)this).item.GetHashCode();
-            break;
-          case WindowGroupCommand.Tags.WgSwitchWindow:
-            // Both flags are folded in, so the order of the two flags affects the result.
-            WindowGroupCommand.WgSwitchWindow switchWindow = (WindowGroupCommand.WgSwitchWindow)this;
-            hash = hash * 31 + switchWindow.item1.GetHashCode();
-            hash = hash * 31 + switchWindow.item2.GetHashCode();
-            break;
-          case WindowGroupCommand.Tags.WgUpdateAppearance:
-            Qualerel.TabAppearanceInfo appearance = ((WindowGroupCommand.WgUpdateAppearance)this).item;
-            // A null appearance contributes 0. Otherwise the supplied comparer is used, and when
-            // comp is null the object's own GetHashCode is used instead.
-            hash = hash * 31 + ((appearance == null) ? 0 : (comp != null ? comp.GetHashCode(appearance) : appearance.GetHashCode()));
-            break;
-        }
-        return hash;
+      // Seeding with the tag keeps cases apart when their fields hash alike. WgAddWindow and
+      // WgRemoveWindow with the same handle start from 1 and 2, so they get different hashes.
+      int hash = this.Tag;
+      // WgInitialize and WgDestroy match no case here and keep the bare tag as their hash.
+      switch (this.Tag) {
+        case WindowGroupCommand.Tags.WgAddWindow:
+          hash = hash * 31 + ((WindowGroupCommand.WgAddWindow)this).item.GetHashCode();
+          break;
+        case WindowGroupCommand.Tags.WgRemoveWindow:
+          hash = hash * 31 + ((WindowGroupCommand.WgRemoveWindow)this).item.GetHashCode();
+          break;
+        case WindowGroupCommand.Tags.WgSwitchWindow:
+          // Both flags are folded in, so the order of the two flags affects the result.
+          WindowGroupCommand.WgSwitchWindow switchWindow = (WindowGroupCommand.WgSwitchWindow)this;
+          hash = hash * 31 + switchWindow.item1.GetHashCode();
+          hash = hash * 31 + switchWindow.item2.GetHashCode();
+          break;
+        case WindowGroupCommand.Tags.WgUpdateAppearance:
+          Qualerel.TabAppearanceInfo appearance = ((WindowGroupCommand.WgUpdateAppearance)this).item;
+          // A null appearance contributes 0. Otherwise the supplied comparer is used, and when
+          // comp is null the object's own GetHashCode is used instead.
+          hash = hash * 31 + ((appearance == null) ? 0 : (comp != null ? comp.GetHashCode(appearance) : appearance.GetHashCode()));
+          break;
       }
-      else
-      {
-        return 0;
-      }
+      return hash;
     }
 
     /// <summary>
@@ -337,7 +329,7 @@ namespace Qualerel
     public override sealed int GetHashCode() {
       // Routes through the F# generic equality comparer, so the appearance field is hashed the
       // same way it would be under F# structural equality.
-      return ((System.Collections.IStructuralEquatable)this).GetHashCode(Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
+      return this.GetHashCode(Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
     }
 
     /// <summary>
