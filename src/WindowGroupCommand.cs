@@ -337,13 +337,13 @@ namespace Qualerel
     /// all cases.
     /// </summary>
     public override sealed bool Equals(object obj) {
-      WindowGroupCommand _obj2 = obj as WindowGroupCommand;
+      WindowGroupCommand other = obj as WindowGroupCommand;
       // Null and any object that is not a WindowGroupCommand are never equal to a command.
-      if ((_obj2 != null))
+      if (other != null)
       {
         // Calls the typed overload, so equality from object and from IEquatable give the same
         // answer.
-        return this.Equals(_obj2);
+        return this.Equals(other);
       }
       else
       {
@@ -356,23 +356,23 @@ namespace Qualerel
     /// compared with comp, or with its own Equals when comp is null, as GetHashCode(comp) hashes it.
     /// </summary>
     public bool Equals(object obj, System.Collections.IEqualityComparer comp) {
-      WindowGroupCommand _obj2 = obj as WindowGroupCommand;
-      if ((_obj2 == null) || (this.Tag != _obj2.Tag))
+      WindowGroupCommand other = obj as WindowGroupCommand;
+      if ((other == null) || (this.Tag != other.Tag))
       {
         return false;
       }
       switch (this.Tag) {
         case WindowGroupCommand.Tags.WgAddWindow:
-          return ((WindowGroupCommand.WgAddWindow)this).item == ((WindowGroupCommand.WgAddWindow)_obj2).item;
+          return ((WindowGroupCommand.WgAddWindow)this).item == ((WindowGroupCommand.WgAddWindow)other).item;
         case WindowGroupCommand.Tags.WgRemoveWindow:
-          return ((WindowGroupCommand.WgRemoveWindow)this).item == ((WindowGroupCommand.WgRemoveWindow)_obj2).item;
+          return ((WindowGroupCommand.WgRemoveWindow)this).item == ((WindowGroupCommand.WgRemoveWindow)other).item;
         case WindowGroupCommand.Tags.WgSwitchWindow:
           WindowGroupCommand.WgSwitchWindow switchWindow = (WindowGroupCommand.WgSwitchWindow)this;
-          WindowGroupCommand.WgSwitchWindow otherSwitchWindow = (WindowGroupCommand.WgSwitchWindow)_obj2;
+          WindowGroupCommand.WgSwitchWindow otherSwitchWindow = (WindowGroupCommand.WgSwitchWindow)other;
           return switchWindow.item1 == otherSwitchWindow.item1 && switchWindow.item2 == otherSwitchWindow.item2;
         case WindowGroupCommand.Tags.WgUpdateAppearance:
           Qualerel.TabAppearanceInfo appearance = ((WindowGroupCommand.WgUpdateAppearance)this).item;
-          Qualerel.TabAppearanceInfo otherAppearance = ((WindowGroupCommand.WgUpdateAppearance)_obj2).item;
+          Qualerel.TabAppearanceInfo otherAppearance = ((WindowGroupCommand.WgUpdateAppearance)other).item;
           // Two null appearances are equal; one null and one not are not.
           if ((appearance == null) || (otherAppearance == null))
           {
